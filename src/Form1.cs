@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
+using System.Globalization;
 using MiveTor.Properties;
 
 namespace MiveTor
@@ -132,7 +133,7 @@ namespace MiveTor
 
         private void textBoxSa_Validated(object sender, EventArgs e)
         {
-            Sa = Double.Parse(textBoxSa.Text);
+            Sa = Double.Parse(textBoxSa.Text, CultureInfo.InvariantCulture);
             if (Sa < 0.1)
             {
                 MessageBox.Show("Пожалуйста, увеличьте толщину материала!");
@@ -142,7 +143,7 @@ namespace MiveTor
         
         private void textBoxGa_Validated(object sender, EventArgs e)
         {  
-            Ga = Double.Parse(textBoxGa.Text);
+            Ga = Double.Parse(textBoxGa.Text, CultureInfo.InvariantCulture);
             if (Ga < 3)
             {
                 MessageBox.Show("Пожалуйста, увеличьте толщину фланца!");
@@ -152,7 +153,7 @@ namespace MiveTor
         
         private void textBoxGb_Validated(object sender, EventArgs e)
         {    
-            Gb = Double.Parse(textBoxGb.Text);
+            Gb = Double.Parse(textBoxGb.Text, CultureInfo.InvariantCulture);
             if (Gb < 3)
             {
                 MessageBox.Show("Пожалуйста, увеличьте толщину фланца!");
@@ -268,24 +269,24 @@ namespace MiveTor
         /// <summary>
         /// This reads every text box and converts Beta to radians. It sets N = 1 on the first rule
         /// broken and skips the rest. Callers must reset N to 0 afterwards, because N is never
-        /// cleared here. Double.Parse follows the current culture while KeyPress turns ',' into
-        /// '.', so parsing depends on the system decimal separator.
+        /// cleared here. Double.Parse reads the invariant culture, whose decimal point is the '.'
+        /// that KeyPress turns ',' into, whatever the system decimal separator.
         /// </summary>
         void ProverkaDannih()
         {
-            Sa = Double.Parse(textBoxSa.Text);
-            Sb = Double.Parse(textBoxSb.Text);
-            Dta = Double.Parse(textBoxDta.Text);
-            Dtb = Double.Parse(textBoxDtb.Text);
-            Dfa = Double.Parse(textBoxDfa.Text);
-            Dfb = Double.Parse(textBoxDfb.Text);
-            Ga = Double.Parse(textBoxGa.Text);
-            Gb = Double.Parse(textBoxGb.Text);
-            Ha = Double.Parse(textBoxHa.Text);
-            Hb = Double.Parse(textBoxHb.Text);
-            X = Double.Parse(textBoxX.Text);
-            Y = Double.Parse(textBoxY.Text);
-            Beta = Double.Parse(textBoxBeta.Text);
+            Sa = Double.Parse(textBoxSa.Text, CultureInfo.InvariantCulture);
+            Sb = Double.Parse(textBoxSb.Text, CultureInfo.InvariantCulture);
+            Dta = Double.Parse(textBoxDta.Text, CultureInfo.InvariantCulture);
+            Dtb = Double.Parse(textBoxDtb.Text, CultureInfo.InvariantCulture);
+            Dfa = Double.Parse(textBoxDfa.Text, CultureInfo.InvariantCulture);
+            Dfb = Double.Parse(textBoxDfb.Text, CultureInfo.InvariantCulture);
+            Ga = Double.Parse(textBoxGa.Text, CultureInfo.InvariantCulture);
+            Gb = Double.Parse(textBoxGb.Text, CultureInfo.InvariantCulture);
+            Ha = Double.Parse(textBoxHa.Text, CultureInfo.InvariantCulture);
+            Hb = Double.Parse(textBoxHb.Text, CultureInfo.InvariantCulture);
+            X = Double.Parse(textBoxX.Text, CultureInfo.InvariantCulture);
+            Y = Double.Parse(textBoxY.Text, CultureInfo.InvariantCulture);
+            Beta = Double.Parse(textBoxBeta.Text, CultureInfo.InvariantCulture);
             // Beta is kept in radians from here on. ScrFile and TxtFile convert it back to degrees
             // for the file names.
             Beta = Beta * Math.PI / 180;
@@ -675,7 +676,7 @@ namespace MiveTor
                 sw.WriteLine("0");
                 sw.WriteLine("_line");
                 sw.WriteLine("0,0");
-                sw.WriteLine("0," + ha[0].ToString("0.####"));
+                sw.WriteLine("0," + ha[0].ToString("0.####", CultureInfo.InvariantCulture));
                 // An empty line ends the command in the script. A spline needs three: one to end
                 // the points and two to accept the default tangents.
                 sw.WriteLine();
@@ -683,7 +684,7 @@ namespace MiveTor
 
                 for (int I = 0; I <= Ndel / 2; I++)
                 {
-                    sw.WriteLine(((Na * I).ToString("0.####")) + "," + ha[I].ToString("0.####") );
+                    sw.WriteLine(((Na * I).ToString("0.####", CultureInfo.InvariantCulture)) + "," + ha[I].ToString("0.####", CultureInfo.InvariantCulture) );
                 }
 
                 sw.WriteLine();
@@ -695,7 +696,7 @@ namespace MiveTor
                 {
                     // This mirrors the first spline, so the detail 1 pattern is symmetric about
                     // Lda/2.
-                    sw.WriteLine((Lda - Na * I ).ToString("0.####") + "," + ha[I].ToString("0.####"));
+                    sw.WriteLine((Lda - Na * I ).ToString("0.####", CultureInfo.InvariantCulture) + "," + ha[I].ToString("0.####", CultureInfo.InvariantCulture));
                 }
 
                 sw.WriteLine();
@@ -703,20 +704,20 @@ namespace MiveTor
                 sw.WriteLine();
                 sw.WriteLine("_line");
                 sw.WriteLine("0,0");
-                sw.WriteLine(Lda.ToString("0.####") + ",0");
-                sw.WriteLine(Lda.ToString("0.####") + "," + ha[0].ToString("0.####"));
+                sw.WriteLine(Lda.ToString("0.####", CultureInfo.InvariantCulture) + ",0");
+                sw.WriteLine(Lda.ToString("0.####", CultureInfo.InvariantCulture) + "," + ha[0].ToString("0.####", CultureInfo.InvariantCulture));
                 sw.WriteLine();
 
                 // The detail 1 pattern is moved out of the way by its extent plus 1 mm before
                 // detail 2 is drawn at the origin. The next "0,0" and "0,Ldb" lines follow the
                 // move with no command of their own.
                 sw.WriteLine("_move");
-                sw.WriteLine((Lda + 1).ToString("0.####") + "," + (haMax + 1).ToString("0.####"));
+                sw.WriteLine((Lda + 1).ToString("0.####", CultureInfo.InvariantCulture) + "," + (haMax + 1).ToString("0.####", CultureInfo.InvariantCulture));
                 sw.WriteLine("-1,-1");
                 sw.WriteLine();
 
                 sw.WriteLine("0,0");
-                sw.WriteLine("0," + Ldb.ToString("0.####"));
+                sw.WriteLine("0," + Ldb.ToString("0.####", CultureInfo.InvariantCulture));
                 sw.WriteLine("_spline");
                 sw.WriteLine("0,0");
 
@@ -726,11 +727,11 @@ namespace MiveTor
                 for (int I = Ndel - 12; I >= 2; I--)
                 {
                     S = S + hb[I - 1];
-                    sw.WriteLine(S.ToString("0.####") + "," + Lnb[I - 2].ToString("0.####"));
+                    sw.WriteLine(S.ToString("0.####", CultureInfo.InvariantCulture) + "," + Lnb[I - 2].ToString("0.####", CultureInfo.InvariantCulture));
                 }
 
                 S = S + hb[0];
-                sw.WriteLine(S.ToString("0.####") + ",0");
+                sw.WriteLine(S.ToString("0.####", CultureInfo.InvariantCulture) + ",0");
                 sw.WriteLine();
                 sw.WriteLine();
                 sw.WriteLine();
@@ -742,11 +743,11 @@ namespace MiveTor
                 for (int I = Ndel - 12; I >= 2; I--)
                 {
                     S = S + hb[I - 1];
-                    sw.WriteLine(S.ToString("0.####") + "," + (-Lnb[I - 2]).ToString("0.####"));
+                    sw.WriteLine(S.ToString("0.####", CultureInfo.InvariantCulture) + "," + (-Lnb[I - 2]).ToString("0.####", CultureInfo.InvariantCulture));
                 }
 
                 S = S + hb[0];
-                sw.WriteLine(S.ToString("0.####") + ",0");
+                sw.WriteLine(S.ToString("0.####", CultureInfo.InvariantCulture) + ",0");
                 sw.WriteLine();
 
                 sw.WriteLine();
@@ -754,8 +755,8 @@ namespace MiveTor
                 sw.WriteLine("_rectang");
                 // The blank rectangle is centred on the cut-out axis across Ldb and offset by Kb
                 // along the length.
-                sw.WriteLine((-Kb).ToString("0.####") + "," + (-Ldb / 2).ToString("0.####"));
-                sw.WriteLine((Lb - Kb).ToString("0.####") + "," + (Ldb / 2).ToString("0.####"));
+                sw.WriteLine((-Kb).ToString("0.####", CultureInfo.InvariantCulture) + "," + (-Ldb / 2).ToString("0.####", CultureInfo.InvariantCulture));
+                sw.WriteLine((Lb - Kb).ToString("0.####", CultureInfo.InvariantCulture) + "," + (Ldb / 2).ToString("0.####", CultureInfo.InvariantCulture));
                 sw.WriteLine("_zoom");
                 sw.WriteLine("_all");
 

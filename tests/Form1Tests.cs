@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,6 +15,9 @@ namespace MiveTor.Tests
     {
         const string Name = "Тройник NRJYCG_630x1.5x1020x2.5x200x200x45";
         readonly Form1 form = new Form1();
+        readonly CultureInfo culture = CultureInfo.CurrentCulture;
+        // A culture whose decimal separator is a comma.
+        static readonly CultureInfo Russian = new CultureInfo("ru-RU");
 
         public Form1Tests()
         {
@@ -23,6 +27,7 @@ namespace MiveTor.Tests
         public void Dispose()
         {
             form.Dispose();
+            CultureInfo.CurrentCulture = culture;
         }
 
         T Find<T>(string name) where T : Control
@@ -178,9 +183,11 @@ namespace MiveTor.Tests
         [Fact]
         public void ScrFileDrawsBothPatternsOnce()
         {
+            CultureInfo.CurrentCulture = Russian;
             Find<RadioButton>("radButDet1").PerformClick();
+            string name = Name.Replace('.', ',') + ".scr";
             string[] lines = WriteOnce(Find<Button>("butScr").PerformClick,
-                Name + ".scr", Name + ".scr", "Scr-файл существует в той же папке,\nгде находится файл программы.").Split('\n');
+                name, name, "Scr-файл существует в той же папке,\nгде находится файл программы.").Split('\n');
 
             Assert.Equal(new[] { "_osmode", "0", "_line", "0,0", "0,467.9443", "", "_spline", "0,467.9443" }, lines.Take(8));
             Assert.Equal("987.2455,1097.9443", lines[19]);
@@ -262,6 +269,7 @@ namespace MiveTor.Tests
         {
             var box = Find<TextBox>(name);
             box.Text = value;
+            CultureInfo.CurrentCulture = Russian;
             Assert.Equal(message, Message(() => Raise(box, "OnValidated", EventArgs.Empty)));
         }
 
