@@ -15,9 +15,9 @@ namespace MiveTor
         /// </summary>
         public const int Ndel = 24;
         /// <summary>
-        /// 15 degrees is 360/Ndel, so Gamma and Ndel must be changed together.
+        /// Gamma is one division of the circumference, 360/Ndel degrees, in radians.
         /// </summary>
-        public const double Gamma = 0.2617993877991494; //т.е. 15 градусов
+        public const double Gamma = 2 * Math.PI / Ndel; //т.е. 15 градусов
         /// <summary>
         /// This is the density of steel in g/mm³ (7.85 g/cm³).
         /// </summary>
