@@ -799,7 +799,7 @@ namespace MiveTor
                 StreamWriter sw = new StreamWriter(fs);
 
                 sw.WriteLine("Результаты расчета");
-                sw.WriteLine("LanroDor Тройник косоугольный несимметричный переходной");
+                sw.WriteLine(NameProgr);
                 sw.WriteLine("(расчет проведен " + DateTime.Now.ToLongDateString() + " в " + DateTime.Now.ToShortTimeString() + ").");
                 sw.WriteLine("Все данные в мм, кроме оговоренных дополнительно.");
                 sw.WriteLine();
